@@ -6,6 +6,7 @@ using Java.Interop;
 
 namespace Com.Velrara.Cradle
 {
+#if false // repeat of ICradleFailureEventListener: the copy built stands in CradleApi.cs (fuller base IJavaObject, IDisposable, IJavaPeerable)
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.velrara.cradle']/interface[@name='CradleFailureEventListener']"
 	[Register ("com/velrara/cradle/CradleFailureEventListener", "", "Com.Velrara.Cradle.ICradleFailureEventListenerInvoker")]
 	public interface ICradleFailureEventListener : IJavaObject {
@@ -15,6 +16,7 @@ namespace Com.Velrara.Cradle
 		void OnFailureEvent (global::Com.Velrara.Cradle.Failure p0, bool p1);
 
 	}
+#endif
 
 	[global::Android.Runtime.Register ("com/velrara/cradle/CradleFailureEventListener", DoNotGenerateAcw=true)]
 	internal class ICradleFailureEventListenerInvoker : global::Java.Lang.Object, global::Com.Velrara.Cradle.ICradleFailureEventListener {

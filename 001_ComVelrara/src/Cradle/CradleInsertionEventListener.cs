@@ -6,6 +6,7 @@ using Java.Interop;
 
 namespace Com.Velrara.Cradle
 {
+#if false // repeat of ICradleInsertionEventListener: the copy built stands in CradleApi.cs (fuller base IJavaObject, IDisposable, IJavaPeerable)
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.velrara.cradle']/interface[@name='CradleInsertionEventListener']"
 	[global::Android.Runtime.Register ("com/velrara/cradle/CradleInsertionEventListener", "", "Com.Velrara.Cradle.ICradleInsertionEventListenerInvoker")]
 	public interface ICradleInsertionEventListener : IJavaObject {
@@ -15,6 +16,7 @@ namespace Com.Velrara.Cradle
 		void OnInsertionEvent (global::Com.Velrara.Cradle.InsertionState p0);
 
 	}
+#endif
 
 	[global::Android.Runtime.Register ("com/velrara/cradle/CradleInsertionEventListener", DoNotGenerateAcw=true)]
 	internal class ICradleInsertionEventListenerInvoker : global::Java.Lang.Object, global::Com.Velrara.Cradle.ICradleInsertionEventListener {

@@ -6,6 +6,7 @@ using Java.Interop;
 
 namespace Com.Velrara.Cradle
 {
+#if false // repeat of ICradleUnlockEventListener: the copy built stands in CradleApi.cs (fuller base IJavaObject, IDisposable, IJavaPeerable)
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.velrara.cradle']/interface[@name='CradleUnlockEventListener']"
 	[global::Android.Runtime.Register ("com/velrara/cradle/CradleUnlockEventListener", "", "Com.Velrara.Cradle.ICradleUnlockEventListenerInvoker")]
 	public interface ICradleUnlockEventListener : IJavaObject {
@@ -15,6 +16,7 @@ namespace Com.Velrara.Cradle
 		void OnUnlockEvent (global::Com.Velrara.Cradle.LeverStatus p0);
 
 	}
+#endif
 
 	[global::Android.Runtime.Register ("com/velrara/cradle/CradleUnlockEventListener", DoNotGenerateAcw=true)]
 	internal class ICradleUnlockEventListenerInvoker : global::Java.Lang.Object, global::Com.Velrara.Cradle.ICradleUnlockEventListener {

@@ -6,6 +6,7 @@ using Java.Interop;
 
 namespace Com.Velrara.Cradle
 {
+#if false // repeat of ICradleUnlockKeyEventListener: the copy built stands in CradleApi.cs (fuller base IJavaObject, IDisposable, IJavaPeerable)
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.velrara.cradle']/interface[@name='CradleUnlockKeyEventListener']"
 	[global::Android.Runtime.Register ("com/velrara/cradle/CradleUnlockKeyEventListener", "", "Com.Velrara.Cradle.ICradleUnlockKeyEventListenerInvoker")]
 	public interface ICradleUnlockKeyEventListener : IJavaObject {
@@ -15,6 +16,7 @@ namespace Com.Velrara.Cradle
 		void OnUnlockKeyEvent (global::Com.Velrara.Cradle.UnlockKeyStatus p0);
 
 	}
+#endif
 
 	[global::Android.Runtime.Register ("com/velrara/cradle/CradleUnlockKeyEventListener", DoNotGenerateAcw=true)]
 	internal class ICradleUnlockKeyEventListenerInvoker : global::Java.Lang.Object, global::Com.Velrara.Cradle.ICradleUnlockKeyEventListener {

@@ -93,6 +93,7 @@ namespace Com.Velrara.Device.App {
 		internal static new readonly JniPeerMembers _members = new XAPeerMembers ("com/velrara/device/app/PackageInstallerListener", typeof (IPackageInstallerListenerInvoker));
 	}
 
+#if false // repeat of IPackageInstallerListener: the copy built stands in IPackageInstallerListener.cs (its [Register] names the Invoker)
 	/// <summary>
 	/// <para>The listener for package installation results. </para>
 	/// </summary>
@@ -105,6 +106,7 @@ namespace Com.Velrara.Device.App {
 		[global::Android.Runtime.Register ("onResult", "(Ljava/util/List;)V", "GetOnResult_Ljava_util_List_Handler:Com.Velrara.Device.App.IPackageInstallerListenerInvoker, velrara-xamarin-sdk")]
 		void OnResult (global::System.Collections.Generic.IList<global::Com.Velrara.Device.App.PackageInstallerResult> p0);
 	}
+#endif
 
 	public class PackageInstallerEventArgs : global::System.EventArgs {
 

@@ -220,7 +220,7 @@ namespace Com.Velrara.Device.Configuration {
 
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 			// A null ex is passed to Java as a null reference.
-			__args [0] = new JniArgumentValue (ex == null ? IntPtr.Zero : ((global::Java.Lang.Object) ex).Handle);
+			__args [0] = new JniArgumentValue (ex == null ? IntPtr.Zero : ex.Handle);
 			var __o = _members.InstanceMethods.StartCreateInstance ("(Lcom/velrara/device/configuration/ConfigException;)V", GetType (), __args);
 			SetHandle (__o.Handle, JniHandleOwnership.TransferLocalRef);
 			_members.InstanceMethods.FinishCreateInstance ("(Lcom/velrara/device/configuration/ConfigException;)V", this, __args);

@@ -2,6 +2,7 @@ using Android.Runtime;
 using Java.Interop;
 using System.Collections.Generic;
 using System;
+using AutoScanTriggerRange = global::Com.Velrara.Device.Configuration.AutoScanTriggerRange;
 
 namespace Com.Velrara.Device.Input {
 	[Register ("com/velrara/device/input/AutoScanTrigger", "", "Com.Velrara.Device.Input.IAutoScanTriggerInvoker")]

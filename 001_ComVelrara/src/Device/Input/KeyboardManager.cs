@@ -1923,7 +1923,7 @@ namespace Com.Velrara.Device.Input
                 JniArgumentValue* __args = stackalloc JniArgumentValue[1];
                 __args[0] = new JniArgumentValue((__self == null) ? IntPtr.Zero : ((global::Java.Lang.Object)__self).Handle);
                 JniObjectReference __result = _members.InstanceMethods.StartCreateInstance(__id, ((object)this).GetType(), __args);
-                ((global::Java.Lang.Object)this).SetHandle(__result.Handle, JniHandleOwnership.TransferLocalRef);
+                SetHandle(__result.Handle, JniHandleOwnership.TransferLocalRef);
                 _members.InstanceMethods.FinishCreateInstance(__id, (Java.Interop.IJavaPeerable) this, __args);
                 GC.KeepAlive(__self);
             }

@@ -24,7 +24,7 @@ namespace Java.Interop
 
 		static global::System.Type lookup_com_velrara_device_input_package (string klass)
 		{
-			package_com_velrara_device_input_mappings = package_com_velrara_device_input_mappings ?? new string[]{"com/velrara/device/input/AutoScanTrigger$Range:Com.Velrara.Device.Input.AutoScanTriggerRange","com/velrara/device/input/MotionTrigger$Sensitivity:Com.Velrara.Device.Input.MotionTriggerSensitivity"};
+			package_com_velrara_device_input_mappings = package_com_velrara_device_input_mappings ?? new string[]{"com/velrara/device/input/AutoScanTrigger$Range:Com.Velrara.Device.Configuration.AutoScanTriggerRange","com/velrara/device/input/MotionTrigger$Sensitivity:Com.Velrara.Device.Input.MotionTriggerSensitivity"};
 			return Lookup (package_com_velrara_device_input_mappings, klass);
 		}
 	}

@@ -1,0 +1,77 @@
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace Com.Velrara.Decode {
+
+	[global::Android.Runtime.Register ("com/velrara/decode/DeinitListener", DoNotGenerateAcw=true)]
+	internal class IDeinitListenerInvoker : global::Java.Lang.Object, global::Com.Velrara.Decode.IDeinitListener {
+		internal static readonly JniPeerMembers _members = new XAPeerMembers ("com/velrara/decode/DeinitListener", typeof (IDeinitListenerInvoker));
+
+		static IntPtr java_class_ref {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		IntPtr class_ref;
+
+		protected override IntPtr ThresholdClass {
+			get { return class_ref; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		public static global::Com.Velrara.Decode.IDeinitListener GetObject (IntPtr handle, JniHandleOwnership transfer)
+		{
+			return global::Java.Lang.Object.GetObject<global::Com.Velrara.Decode.IDeinitListener> (handle, transfer);
+		}
+
+		static IntPtr Validate (IntPtr handle)
+		{
+			if (!JNIEnv.IsInstanceOf (handle, java_class_ref))
+				throw new InvalidCastException (string.Format ("Unable to convert instance of type '{0}' to type '{1}'.",
+						JNIEnv.GetClassNameFromInstance (handle), "com.velrara.decode.DeinitListener"));
+			return handle;
+		}
+
+		protected override void Dispose (bool disposing)
+		{
+			if (this.class_ref != IntPtr.Zero)
+				JNIEnv.DeleteGlobalRef (this.class_ref);
+			this.class_ref = IntPtr.Zero;
+			base.Dispose (disposing);
+		}
+
+		public IDeinitListenerInvoker (IntPtr handle, JniHandleOwnership transfer) : base (Validate (handle), transfer)
+		{
+			IntPtr local_ref = JNIEnv.GetObjectClass (((global::Java.Lang.Object) this).Handle);
+			this.class_ref = JNIEnv.NewGlobalRef (local_ref);
+			JNIEnv.DeleteLocalRef (local_ref);
+		}
+
+		static Delegate cb_onScanDeinit;
+		static Delegate GetOnScanDeinitHandler ()
+		{
+			if (cb_onScanDeinit == null)
+				cb_onScanDeinit = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr>) n_OnScanDeinit);
+			return cb_onScanDeinit;
+		}
+
+		static void n_OnScanDeinit (IntPtr jnienv, IntPtr native__this)
+		{
+			global::Com.Velrara.Decode.IDeinitListener __this = global::Java.Lang.Object.GetObject<global::Com.Velrara.Decode.IDeinitListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			__this.OnScanDeinit ();
+		}
+
+		public unsafe void OnScanDeinit ()
+		{
+			const string __id = "onScanDeinit.()V";
+			_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, null);
+		}
+	}
+}

@@ -1,0 +1,77 @@
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace Com.Velrara.Decode {
+
+	[global::Android.Runtime.Register ("com/velrara/decode/StopListener", DoNotGenerateAcw=true)]
+	internal class IStopListenerInvoker : global::Java.Lang.Object, global::Com.Velrara.Decode.IStopListener {
+		internal static readonly JniPeerMembers _members = new XAPeerMembers ("com/velrara/decode/StopListener", typeof (IStopListenerInvoker));
+
+		static IntPtr java_class_ref {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		IntPtr class_ref;
+
+		protected override IntPtr ThresholdClass {
+			get { return class_ref; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		public static global::Com.Velrara.Decode.IStopListener GetObject (IntPtr handle, JniHandleOwnership transfer)
+		{
+			return global::Java.Lang.Object.GetObject<global::Com.Velrara.Decode.IStopListener> (handle, transfer);
+		}
+
+		static IntPtr Validate (IntPtr handle)
+		{
+			if (!JNIEnv.IsInstanceOf (handle, java_class_ref))
+				throw new InvalidCastException (string.Format ("Unable to convert instance of type '{0}' to type '{1}'.",
+						JNIEnv.GetClassNameFromInstance (handle), "com.velrara.decode.StopListener"));
+			return handle;
+		}
+
+		protected override void Dispose (bool disposing)
+		{
+			if (this.class_ref != IntPtr.Zero)
+				JNIEnv.DeleteGlobalRef (this.class_ref);
+			this.class_ref = IntPtr.Zero;
+			base.Dispose (disposing);
+		}
+
+		public IStopListenerInvoker (IntPtr handle, JniHandleOwnership transfer) : base (Validate (handle), transfer)
+		{
+			IntPtr local_ref = JNIEnv.GetObjectClass (((global::Java.Lang.Object) this).Handle);
+			this.class_ref = JNIEnv.NewGlobalRef (local_ref);
+			JNIEnv.DeleteLocalRef (local_ref);
+		}
+
+		static Delegate cb_onScanStopped;
+		static Delegate GetOnScanStoppedHandler ()
+		{
+			if (cb_onScanStopped == null)
+				cb_onScanStopped = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr>) n_OnScanStopped);
+			return cb_onScanStopped;
+		}
+
+		static void n_OnScanStopped (IntPtr jnienv, IntPtr native__this)
+		{
+			global::Com.Velrara.Decode.IStopListener __this = global::Java.Lang.Object.GetObject<global::Com.Velrara.Decode.IStopListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			__this.OnScanStopped ();
+		}
+
+		public unsafe void OnScanStopped ()
+		{
+			const string __id = "onScanStopped.()V";
+			_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, null);
+		}
+	}
+}
