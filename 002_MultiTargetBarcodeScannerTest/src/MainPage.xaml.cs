@@ -40,6 +40,7 @@ namespace MultiTargetBarcodeScannerTest
             butOpen.IsEnabled = false;
             butDeviceSearch.IsEnabled = false;
             lvDevices.ItemsSource = null;
+            lvDevices.SelectedItem = null;
 
             try
             {

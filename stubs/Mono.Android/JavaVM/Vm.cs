@@ -519,7 +519,7 @@ namespace JavaVM
 			}
 			if (args.Length == 1 && name.EndsWith ("Listener") && (name.StartsWith ("add") || name.StartsWith ("remove"))) {
 				var listeners = Listeners (self, name.Substring (name.StartsWith ("add") ? 3 : 6));
-				if (name.StartsWith ("add"))
+				if (name.StartsWith ("add") && !listeners.Contains ((JObject) args [0]))
 					listeners.Add ((JObject) args [0]);
 				else
 					listeners.Remove ((JObject) args [0]);
