@@ -1,6 +1,7 @@
 using System.Linq;
 using Com.Velrara.Decode;
 using Com.Velrara.Decode.Configuration;
+using Com.Velrara.Device.Wifi;
 using Xunit;
 
 // The device, its file and Xamarin.Forms' Application are process-wide: tests run one at a time.
@@ -25,6 +26,14 @@ namespace Tests
 			Assert.Equal (new [] { BeamMode.ReleaseScan, BeamMode.TargetTimeout }, BeamMode.Values ());
 			Assert.Same (BeamMode.TargetTimeout, BeamMode.ValueOf ("TARGET_TIMEOUT"));
 			Assert.Equal ("TARGET_TIMEOUT", BeamMode.TargetTimeout.ToString ());
+		}
+
+		[Fact]
+		public void ADeviceServiceSetterAndGetterMeetAtTheDevice ()
+		{
+			var wifi = new WifiManager ();
+			wifi.SetSleepPolicy (WifiManager.SleepPolicy.NeverWhilePlugged);
+			Assert.Same (WifiManager.SleepPolicy.NeverWhilePlugged, wifi.GetSleepPolicy ());
 		}
 
 		[Fact]
