@@ -55,11 +55,6 @@ namespace Android.Runtime
 
 		public JValue (IntPtr value) { this = default; L = value; }
 		public JValue (bool value) { this = default; J = value ? 1 : 0; }
-		public JValue (int value) { this = default; J = value; }
-		public JValue (long value) { this = default; J = value; }
-		public JValue (float value) { this = default; D = value; }
-		public JValue (double value) { this = default; D = value; }
-		public JValue (IJavaObject value) { this = default; L = value == null ? IntPtr.Zero : value.Handle; }
 	}
 
 	public static class ResourceIdManager
@@ -119,7 +114,6 @@ namespace Android.Runtime
 			return cachedJniClassHandle;
 		}
 
-		public static IntPtr FindClass (string className) => Vm.FindClass (className);
 		public static IntPtr GetObjectClass (IntPtr jobject) => Vm.FindClass (Vm.Get (jobject).ClassName);
 		public static bool IsInstanceOf (IntPtr obj, IntPtr clazz) => Vm.IsInstanceOf (Vm.Get (obj), Vm.ClassName (clazz));
 		public static string GetClassNameFromInstance (IntPtr jobject) => Vm.Get (jobject).ClassName.Replace ('/', '.');
@@ -142,11 +136,7 @@ namespace Android.Runtime
 		}
 
 		public static void CallVoidMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => Call (jobject, jmethod, parms, false);
-		public static void CallVoidMethod (IntPtr jobject, IntPtr jmethod) => Call (jobject, jmethod, null, false);
 		public static IntPtr CallObjectMethod (IntPtr jobject, IntPtr jmethod) => Vm.HandleOf (Call (jobject, jmethod, null, false));
-		public static IntPtr CallObjectMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => Vm.HandleOf (Call (jobject, jmethod, parms, false));
-		public static int CallIntMethod (IntPtr jobject, IntPtr jmethod) => (int) Call (jobject, jmethod, null, false);
-		public static bool CallBooleanMethod (IntPtr jobject, IntPtr jmethod) => (bool) Call (jobject, jmethod, null, false);
 		public static IntPtr CallNonvirtualObjectMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod) => Vm.HandleOf (Call (jobject, jmethod, null, true));
 
 		public static IntPtr CallStaticObjectMethod (IntPtr jclass, IntPtr jmethod)
@@ -164,40 +154,13 @@ namespace Android.Runtime
 		}
 	}
 
-	public class JavaList : Java.Lang.Object, IList
+	public class JavaList : Java.Lang.Object
 	{
-		internal readonly List<object> items;
-
-		public JavaList (IEnumerable items) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
-		{
-			this.items = new List<object> ();
-			foreach (var item in items)
-				this.items.Add (item);
-		}
-
 		public static IntPtr ToLocalJniHandle (IList items) => Vm.HandleOf (Vm.ToJava (items));
-
-		public object this [int index] { get => items [index]; set => items [index] = value; }
-		public bool IsFixedSize => false;
-		public bool IsReadOnly => false;
-		public int Count => items.Count;
-		public bool IsSynchronized => false;
-		public object SyncRoot => items;
-		public int Add (object value) { items.Add (value); return items.Count - 1; }
-		public void Clear () => items.Clear ();
-		public bool Contains (object value) => items.Contains (value);
-		public int IndexOf (object value) => items.IndexOf (value);
-		public void Insert (int index, object value) => items.Insert (index, value);
-		public void Remove (object value) => items.Remove (value);
-		public void RemoveAt (int index) => items.RemoveAt (index);
-		public void CopyTo (Array array, int index) => ((ICollection) items).CopyTo (array, index);
-		public IEnumerator GetEnumerator () => items.GetEnumerator ();
 	}
 
-	public class JavaList<T> : JavaList, IList<T>
+	public class JavaList<T> : JavaList
 	{
-		public JavaList (IEnumerable<T> items) : base (items) {}
-
 		public static IList<T> FromJniHandle (IntPtr handle, JniHandleOwnership transfer)
 		{
 			var list = Vm.Get (handle);
@@ -205,20 +168,10 @@ namespace Android.Runtime
 		}
 
 		public static IntPtr ToLocalJniHandle (IList<T> items) => Vm.HandleOf (Vm.ToJava (items));
-
-		public new T this [int index] { get => (T) items [index]; set => items [index] = value; }
-		public void Add (T item) => items.Add (item);
-		public bool Contains (T item) => items.Contains (item);
-		public void CopyTo (T [] array, int arrayIndex) { for (int i = 0; i < items.Count; i++) array [arrayIndex + i] = (T) items [i]; }
-		public int IndexOf (T item) => items.IndexOf (item);
-		public void Insert (int index, T item) => items.Insert (index, item);
-		public bool Remove (T item) => items.Remove (item);
-		public new IEnumerator<T> GetEnumerator () { foreach (var item in items) yield return (T) item; }
 	}
 
 	public class JavaDictionary : Java.Lang.Object
 	{
-		public JavaDictionary () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer) {}
 	}
 
 	public class JavaDictionary<K, V> : JavaDictionary

@@ -52,8 +52,6 @@ namespace Java.Interop
 		public JniArgumentValue (bool value) { this = default; J = value ? 1 : 0; }
 		public JniArgumentValue (float value) { this = default; D = value; }
 		public JniArgumentValue (long value) { this = default; J = value; }
-		public JniArgumentValue (double value) { this = default; D = value; }
-		public JniArgumentValue (JniObjectReference value) { this = default; L = value.Handle; }
 	}
 
 	public sealed class JniType
@@ -144,7 +142,6 @@ namespace Java.Interop
 			public JniObjectReference InvokeObjectMethod (string encodedMember, JniArgumentValue* parameters) => new JniObjectReference (Vm.HandleOf (Invoke (encodedMember, parameters)));
 			public int InvokeInt32Method (string encodedMember, JniArgumentValue* parameters) => (int) Invoke (encodedMember, parameters);
 			public bool InvokeBooleanMethod (string encodedMember, JniArgumentValue* parameters) => (bool) Invoke (encodedMember, parameters);
-			public void InvokeVoidMethod (string encodedMember, JniArgumentValue* parameters) => Invoke (encodedMember, parameters);
 		}
 
 		public sealed class JniInstanceFields
@@ -158,11 +155,9 @@ namespace Java.Interop
 			public JniObjectReference GetObjectValue (string encodedMember, IJavaPeerable self) => new JniObjectReference (Vm.HandleOf (Get (encodedMember, self)));
 			public int GetInt32Value (string encodedMember, IJavaPeerable self) => (int) Get (encodedMember, self);
 			public float GetSingleValue (string encodedMember, IJavaPeerable self) => (float) Get (encodedMember, self);
-			public bool GetBooleanValue (string encodedMember, IJavaPeerable self) => (bool) Get (encodedMember, self);
 			public void SetValue (string encodedMember, IJavaPeerable self, JniObjectReference value) => Set (encodedMember, self, Vm.Get (value.Handle));
 			public void SetValue (string encodedMember, IJavaPeerable self, int value) => Set (encodedMember, self, value);
 			public void SetValue (string encodedMember, IJavaPeerable self, float value) => Set (encodedMember, self, value);
-			public void SetValue (string encodedMember, IJavaPeerable self, bool value) => Set (encodedMember, self, value);
 		}
 
 		public sealed class JniStaticFields
