@@ -1,7 +1,7 @@
 using System.Linq;
 using Com.Velrara.Decode;
 using Com.Velrara.Decode.Configuration;
-using Com.Velrara.Device.Wifi;
+using Com.Velrara.Device;
 using Xunit;
 
 // The device, its file and Xamarin.Forms' Application are process-wide: tests run one at a time.
@@ -31,9 +31,10 @@ namespace Tests
 		[Fact]
 		public void ADeviceServiceSetterAndGetterMeetAtTheDevice ()
 		{
-			var wifi = new WifiManager ();
-			wifi.SetSleepPolicy (WifiManager.SleepPolicy.NeverWhilePlugged);
-			Assert.Same (WifiManager.SleepPolicy.NeverWhilePlugged, wifi.GetSleepPolicy ());
+			var device = DeviceManager.Instance;
+			Assert.Same (device, DeviceManager.Instance);
+			Assert.True (device.SetFirmwareUpdatePolicy (FirmwareUpdatePolicy.FirmwareUpdatePolicyOnlyIfNewerAvailable));
+			Assert.Same (FirmwareUpdatePolicy.FirmwareUpdatePolicyOnlyIfNewerAvailable, DeviceManager.Instance.FirmwareUpdatePolicy);
 		}
 
 		[Fact]

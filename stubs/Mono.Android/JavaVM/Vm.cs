@@ -70,6 +70,7 @@ namespace JavaVM
 			.Where (t => t.GetCustomAttribute<JavaClassAttribute> () != null)
 			.ToDictionary (t => t.GetCustomAttribute<JavaClassAttribute> ().Name);
 		static readonly Dictionary<string, List<JEnum>> enums = new ();
+		static readonly Dictionary<string, JObject> instances = new ();
 		static readonly Dictionary<(Type, string), Delegate> connectors = new ();
 		static readonly bool trace = Environment.GetEnvironmentVariable ("VELRARA_TRACE") == "1";
 
@@ -359,8 +360,10 @@ namespace JavaVM
 
 		static string ReturnType (string encodedMember) => encodedMember.Substring (encodedMember.IndexOf (')') + 1);
 
+		/// <summary>What a value of the type reads as when nothing gave one: zero, false, an empty java.util.List, else null.</summary>
 		static object Default (string type) => type switch {
-			"I" => 0, "Z" => false, "F" => 0f, "J" => 0L, "D" => 0d, "B" => (byte) 0, "C" => '\0', "S" => (short) 0, _ => null,
+			"I" => 0, "Z" => false, "F" => 0f, "J" => 0L, "D" => 0d, "B" => (byte) 0, "C" => '\0', "S" => (short) 0,
+			"Ljava/util/List;" => ToJava (new List<JObject> ()), _ => null,
 		};
 
 		static object ToReturn (string type, object value)
@@ -427,6 +430,8 @@ namespace JavaVM
 					return ToReturn (returns, m.Invoke (self, ToDevice (m, args)));
 				if (JavaLang.Invoke (self, name, args, out var result))
 					return ToReturn (returns, result);
+				if (name == "toInt" && args.Length == 0 && self is JEnum e)
+					return e.Ordinal;
 				return Bean (self, name, returns, args);
 			});
 		}
@@ -439,6 +444,10 @@ namespace JavaVM
 			return Catch (() => {
 				if (deviceClasses.TryGetValue (className, out var device) && FindMethod (device, name, args.Length, true) is MethodInfo m)
 					return ToReturn (returns, m.Invoke (null, ToDevice (m, args)));
+				if (name == "getInstance" && args.Length == 0 && returns == "L" + className + ";")
+					return Instance (className);
+				if ((name == "fromOrdinal" || name == "fromInt") && args.Length == 1 && args [0] is int position && IsEnum (className))
+					return EnumConstants (className).ElementAtOrDefault (position);
 				if (name == "values" && args.Length == 0 && IsEnum (className))
 					return ToReturn (returns, EnumConstants (className).Cast<JObject> ().ToArray ());
 				if (name == "valueOf" && args.Length == 1 && IsEnum (className))
@@ -446,6 +455,18 @@ namespace JavaVM
 						?? throw Throw ("java/lang/IllegalArgumentException", $"No enum constant {className.Replace ('/', '.')}.{((JObject) args [0])?.Value}");
 				return Default (returns);
 			});
+		}
+
+		/// <summary>The one object of the class that its static getInstance () gives for the whole run.</summary>
+		static JObject Instance (string className)
+		{
+			lock (instances) {
+				if (!instances.TryGetValue (className, out var o)) {
+					instances [className] = o = NewObject (className);
+					Construct (o, "()V", new object [0]);
+				}
+				return o;
+			}
 		}
 
 		static MethodInfo FindMethod (Type type, string name, int count, bool isStatic) =>
@@ -513,7 +534,7 @@ namespace JavaVM
 				return GetField (self, Property (2) + "." + returns);
 			if (args.Length == 1 && name.Length > 3 && name.StartsWith ("set")) {
 				self.Fields [Property (3)] = args [0];
-				return Default (returns);
+				return returns == "Z" ? true : Default (returns);
 			}
 			if (args.Length == 1 && name.EndsWith ("Listener") && (name.StartsWith ("add") || name.StartsWith ("remove"))) {
 				var listeners = Listeners (self, name.Substring (name.StartsWith ("add") ? 3 : 6));

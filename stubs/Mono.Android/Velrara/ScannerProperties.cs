@@ -3,7 +3,7 @@
  * PropertyGroup, com.velrara.decode.configuration.ScannerProperties on the device): a property has
  * an id and a value; a group loads and stores the properties it holds (that have an id) through a
  * PropertyGetter / PropertyEditor such as a BarcodeManager. ScannerProperties' symbology objects
- * carry their enable property with its PropertyID `<SYMBOLOGY>_ENABLE` id.
+ * carry their enable property with its PropertyID `<SYMBOLOGY>_ENABLE` id. PropertyID names its ids.
  */
 using System.Collections.Generic;
 using System.Linq;
@@ -13,6 +13,13 @@ using JavaVM;
 
 namespace Velrara
 {
+	[JavaClass ("com/velrara/device/configuration/PropertyID")]
+	public class PropertyID : JObject
+	{
+		/// <summary>The name of PropertyID's constant with the id, from the table the device's BarcodeManager keeps.</summary>
+		public static string Name (int id) => BarcodeManager.PropertyIds.FirstOrDefault (p => p.Value == id).Key;
+	}
+
 	[JavaClass ("com/velrara/device/configuration/Property")]
 	public class Property : JObject
 	{
