@@ -84,10 +84,13 @@ namespace Com.Velrara.Device.App {
 			if (id_onResult_Ljava_util_List_ == IntPtr.Zero)
 				id_onResult_Ljava_util_List_ = JNIEnv.GetMethodID (class_ref, "onResult", "(Ljava/util/List;)V");
 			IntPtr native_p0 = global::Android.Runtime.JavaList<global::Com.Velrara.Device.App.PackageInstallerResult>.ToLocalJniHandle (p0);
-			JValue* __args = stackalloc JValue [1];
-			__args [0] = new JValue (native_p0);
-			JNIEnv.CallVoidMethod  (Handle, id_onResult_Ljava_util_List_, __args);
-			JNIEnv.DeleteLocalRef (native_p0);
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_p0);
+				JNIEnv.CallVoidMethod  (Handle, id_onResult_Ljava_util_List_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
 		}
 
 		internal static new readonly JniPeerMembers _members = new XAPeerMembers ("com/velrara/device/app/PackageInstallerListener", typeof (IPackageInstallerListenerInvoker));
@@ -249,14 +252,17 @@ namespace Com.Velrara.Device.App {
 		{
 			const string __id = "install.(Ljava/lang/String;ZLcom/velrara/device/app/PackageInstallerListener;)I";
 			IntPtr native_apk = JNIEnv.NewString (apk);
-			JniArgumentValue* __args = stackalloc JniArgumentValue [3];
-			__args [0] = new JniArgumentValue (native_apk);
-			__args [1] = new JniArgumentValue (force);
-			__args [2] = new JniArgumentValue ((listener == null) ? IntPtr.Zero : ((global::Java.Lang.Object) listener).Handle);
-			var __rm = _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, __args);
-			JNIEnv.DeleteLocalRef (native_apk);
-			GC.KeepAlive (listener);
-			return __rm;
+			try {
+				JniArgumentValue* __args = stackalloc JniArgumentValue [3];
+				__args [0] = new JniArgumentValue (native_apk);
+				__args [1] = new JniArgumentValue (force);
+				__args [2] = new JniArgumentValue ((listener == null) ? IntPtr.Zero : ((global::Java.Lang.Object) listener).Handle);
+				var __rm = _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, __args);
+				return __rm;
+			} finally {
+				JNIEnv.DeleteLocalRef (native_apk);
+				GC.KeepAlive (listener);
+			}
 		}
 
 		static Delegate cb_install_Ljava_util_ArrayList_ZLcom_velrara_device_app_PackageInstallerListener_;
@@ -283,15 +289,18 @@ namespace Com.Velrara.Device.App {
 		{
 			const string __id = "install.(Ljava/util/ArrayList;ZLcom/velrara/device/app/PackageInstallerListener;)I";
 			IntPtr native_apks = global::Android.Runtime.JavaList<string?>.ToLocalJniHandle (apks);
-			JniArgumentValue* __args = stackalloc JniArgumentValue [3];
-			__args [0] = new JniArgumentValue (native_apks);
-			__args [1] = new JniArgumentValue (atomic);
-			__args [2] = new JniArgumentValue ((listener == null) ? IntPtr.Zero : ((global::Java.Lang.Object) listener).Handle);
-			var __rm = _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, __args);
-			JNIEnv.DeleteLocalRef (native_apks);
-			GC.KeepAlive (apks);
-			GC.KeepAlive (listener);
-			return __rm;
+			try {
+				JniArgumentValue* __args = stackalloc JniArgumentValue [3];
+				__args [0] = new JniArgumentValue (native_apks);
+				__args [1] = new JniArgumentValue (atomic);
+				__args [2] = new JniArgumentValue ((listener == null) ? IntPtr.Zero : ((global::Java.Lang.Object) listener).Handle);
+				var __rm = _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, __args);
+				return __rm;
+			} finally {
+				JNIEnv.DeleteLocalRef (native_apks);
+				GC.KeepAlive (apks);
+				GC.KeepAlive (listener);
+			}
 		}
 
 		static Delegate cb_selfUpgrade_Ljava_lang_String_;
@@ -351,13 +360,16 @@ namespace Com.Velrara.Device.App {
 		{
 			const string __id = "uninstall.(Ljava/lang/String;Lcom/velrara/device/app/PackageInstallerListener;)I";
 			IntPtr native_packageName = JNIEnv.NewString (packageName);
-			JniArgumentValue* __args = stackalloc JniArgumentValue [2];
-			__args [0] = new JniArgumentValue (native_packageName);
-			__args [1] = new JniArgumentValue ((listener == null) ? IntPtr.Zero : ((global::Java.Lang.Object) listener).Handle);
-			var __rm = _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, __args);
-			JNIEnv.DeleteLocalRef (native_packageName);
-			GC.KeepAlive (listener);
-			return __rm;
+			try {
+				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
+				__args [0] = new JniArgumentValue (native_packageName);
+				__args [1] = new JniArgumentValue ((listener == null) ? IntPtr.Zero : ((global::Java.Lang.Object) listener).Handle);
+				var __rm = _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, __args);
+				return __rm;
+			} finally {
+				JNIEnv.DeleteLocalRef (native_packageName);
+				GC.KeepAlive (listener);
+			}
 		}
 
 		static Delegate cb_upgrade_Ljava_lang_String_Lcom_velrara_device_app_PackageInstallerListener_;
@@ -384,13 +396,16 @@ namespace Com.Velrara.Device.App {
 		{
 			const string __id = "upgrade.(Ljava/lang/String;Lcom/velrara/device/app/PackageInstallerListener;)I";
 			IntPtr native_apk = JNIEnv.NewString (apk);
-			JniArgumentValue* __args = stackalloc JniArgumentValue [2];
-			__args [0] = new JniArgumentValue (native_apk);
-			__args [1] = new JniArgumentValue ((listener == null) ? IntPtr.Zero : ((global::Java.Lang.Object) listener).Handle);
-			var __rm = _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, __args);
-			JNIEnv.DeleteLocalRef (native_apk);
-			GC.KeepAlive (listener);
-			return __rm;
+			try {
+				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
+				__args [0] = new JniArgumentValue (native_apk);
+				__args [1] = new JniArgumentValue ((listener == null) ? IntPtr.Zero : ((global::Java.Lang.Object) listener).Handle);
+				var __rm = _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, __args);
+				return __rm;
+			} finally {
+				JNIEnv.DeleteLocalRef (native_apk);
+				GC.KeepAlive (listener);
+			}
 		}
 
 		internal static new readonly JniPeerMembers _members = new XAPeerMembers ("com/velrara/device/app/PackageInstaller", typeof (PackageInstaller));
