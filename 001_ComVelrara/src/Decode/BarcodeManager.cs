@@ -454,21 +454,24 @@ namespace Com.Velrara.Decode {
 			const string __id = "getPropertyAvailability.([I[Z)I";
 			IntPtr native_id_buffer = JNIEnv.NewArray (id_buffer);
 			IntPtr native_availability_buffer = JNIEnv.NewArray (availability_buffer);
-			var __args = stackalloc JniArgumentValue [2];
-			__args [0] = new JniArgumentValue (native_id_buffer);
-			__args [1] = new JniArgumentValue (native_availability_buffer);
-			var __rm = _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, __args);
-			if (id_buffer != null) {
-				JNIEnv.CopyArray (native_id_buffer, id_buffer);
-				JNIEnv.DeleteLocalRef (native_id_buffer);
+			try {
+				var __args = stackalloc JniArgumentValue [2];
+				__args [0] = new JniArgumentValue (native_id_buffer);
+				__args [1] = new JniArgumentValue (native_availability_buffer);
+				var __rm = _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, __args);
+				return __rm;
+			} finally {
+				if (id_buffer != null) {
+					JNIEnv.CopyArray (native_id_buffer, id_buffer);
+					JNIEnv.DeleteLocalRef (native_id_buffer);
+				}
+				if (availability_buffer != null) {
+					JNIEnv.CopyArray (native_availability_buffer, availability_buffer);
+					JNIEnv.DeleteLocalRef (native_availability_buffer);
+				}
+				GC.KeepAlive (id_buffer);
+				GC.KeepAlive (availability_buffer);
 			}
-			if (availability_buffer != null) {
-				JNIEnv.CopyArray (native_availability_buffer, availability_buffer);
-				JNIEnv.DeleteLocalRef (native_availability_buffer);
-			}
-			GC.KeepAlive (id_buffer);
-			GC.KeepAlive (availability_buffer);
-			return __rm;
 		}
 
 		static Delegate GetGetPropertyInts_arrayIarrayIHandler ()
@@ -498,21 +501,24 @@ namespace Com.Velrara.Decode {
 			const string __id = "getPropertyInts.([I[I)I";
 			IntPtr native_id_buffer = JNIEnv.NewArray (id_buffer);
 			IntPtr native_value_buffer = JNIEnv.NewArray (value_buffer);
-			var __args = stackalloc JniArgumentValue [2];
-			__args [0] = new JniArgumentValue (native_id_buffer);
-			__args [1] = new JniArgumentValue (native_value_buffer);
-			var __rm = _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, __args);
-			if (id_buffer != null) {
-				JNIEnv.CopyArray (native_id_buffer, id_buffer);
-				JNIEnv.DeleteLocalRef (native_id_buffer);
+			try {
+				var __args = stackalloc JniArgumentValue [2];
+				__args [0] = new JniArgumentValue (native_id_buffer);
+				__args [1] = new JniArgumentValue (native_value_buffer);
+				var __rm = _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, __args);
+				return __rm;
+			} finally {
+				if (id_buffer != null) {
+					JNIEnv.CopyArray (native_id_buffer, id_buffer);
+					JNIEnv.DeleteLocalRef (native_id_buffer);
+				}
+				if (value_buffer != null) {
+					JNIEnv.CopyArray (native_value_buffer, value_buffer);
+					JNIEnv.DeleteLocalRef (native_value_buffer);
+				}
+				GC.KeepAlive (id_buffer);
+				GC.KeepAlive (value_buffer);
 			}
-			if (value_buffer != null) {
-				JNIEnv.CopyArray (native_value_buffer, value_buffer);
-				JNIEnv.DeleteLocalRef (native_value_buffer);
-			}
-			GC.KeepAlive (id_buffer);
-			GC.KeepAlive (value_buffer);
-			return __rm;
 		}
 
 		static Delegate GetGetPropertyRanges_arrayIarrayarrayIHandler ()
@@ -542,21 +548,24 @@ namespace Com.Velrara.Decode {
 			const string __id = "getPropertyRanges.([I[[I)I";
 			IntPtr native_id_buffer = JNIEnv.NewArray (id_buffer);
 			IntPtr native_property_ranges = JNIEnv.NewArray (property_ranges);
-			var __args = stackalloc JniArgumentValue [2];
-			__args [0] = new JniArgumentValue (native_id_buffer);
-			__args [1] = new JniArgumentValue (native_property_ranges);
-			var __rm = _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, __args);
-			if (id_buffer != null) {
-				JNIEnv.CopyArray (native_id_buffer, id_buffer);
-				JNIEnv.DeleteLocalRef (native_id_buffer);
+			try {
+				var __args = stackalloc JniArgumentValue [2];
+				__args [0] = new JniArgumentValue (native_id_buffer);
+				__args [1] = new JniArgumentValue (native_property_ranges);
+				var __rm = _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, __args);
+				return __rm;
+			} finally {
+				if (id_buffer != null) {
+					JNIEnv.CopyArray (native_id_buffer, id_buffer);
+					JNIEnv.DeleteLocalRef (native_id_buffer);
+				}
+				if (property_ranges != null) {
+					JNIEnv.CopyArray (native_property_ranges, property_ranges);
+					JNIEnv.DeleteLocalRef (native_property_ranges);
+				}
+				GC.KeepAlive (id_buffer);
+				GC.KeepAlive (property_ranges);
 			}
-			if (property_ranges != null) {
-				JNIEnv.CopyArray (native_property_ranges, property_ranges);
-				JNIEnv.DeleteLocalRef (native_property_ranges);
-			}
-			GC.KeepAlive (id_buffer);
-			GC.KeepAlive (property_ranges);
-			return __rm;
 		}
 
 		static Delegate GetGetPropertyStrings_arrayIarrayLjava_lang_String_Handler ()
@@ -586,21 +595,24 @@ namespace Com.Velrara.Decode {
 			const string __id = "getPropertyStrings.([I[Ljava/lang/String;)I";
 			IntPtr native_id_buffer = JNIEnv.NewArray (id_buffer);
 			IntPtr native_value_buffer = JNIEnv.NewArray (value_buffer);
-			var __args = stackalloc JniArgumentValue [2];
-			__args [0] = new JniArgumentValue (native_id_buffer);
-			__args [1] = new JniArgumentValue (native_value_buffer);
-			var __rm = _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, __args);
-			if (id_buffer != null) {
-				JNIEnv.CopyArray (native_id_buffer, id_buffer);
-				JNIEnv.DeleteLocalRef (native_id_buffer);
+			try {
+				var __args = stackalloc JniArgumentValue [2];
+				__args [0] = new JniArgumentValue (native_id_buffer);
+				__args [1] = new JniArgumentValue (native_value_buffer);
+				var __rm = _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, __args);
+				return __rm;
+			} finally {
+				if (id_buffer != null) {
+					JNIEnv.CopyArray (native_id_buffer, id_buffer);
+					JNIEnv.DeleteLocalRef (native_id_buffer);
+				}
+				if (value_buffer != null) {
+					JNIEnv.CopyArray (native_value_buffer, value_buffer);
+					JNIEnv.DeleteLocalRef (native_value_buffer);
+				}
+				GC.KeepAlive (id_buffer);
+				GC.KeepAlive (value_buffer);
 			}
-			if (value_buffer != null) {
-				JNIEnv.CopyArray (native_value_buffer, value_buffer);
-				JNIEnv.DeleteLocalRef (native_value_buffer);
-			}
-			GC.KeepAlive (id_buffer);
-			GC.KeepAlive (value_buffer);
-			return __rm;
 		}
 
 		static Delegate GetIsSymbologyEnabled_Lcom_velrara_decode_Symbology_Handler ()
@@ -1004,21 +1016,24 @@ namespace Com.Velrara.Decode {
 			const string __id = "setPropertyInts.([I[I)I";
 			IntPtr native_id_buffer = JNIEnv.NewArray (id_buffer);
 			IntPtr native_value_buffer = JNIEnv.NewArray (value_buffer);
-			var __args = stackalloc JniArgumentValue [2];
-			__args [0] = new JniArgumentValue (native_id_buffer);
-			__args [1] = new JniArgumentValue (native_value_buffer);
-			var __rm = _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, __args);
-			if (id_buffer != null) {
-				JNIEnv.CopyArray (native_id_buffer, id_buffer);
-				JNIEnv.DeleteLocalRef (native_id_buffer);
+			try {
+				var __args = stackalloc JniArgumentValue [2];
+				__args [0] = new JniArgumentValue (native_id_buffer);
+				__args [1] = new JniArgumentValue (native_value_buffer);
+				var __rm = _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, __args);
+				return __rm;
+			} finally {
+				if (id_buffer != null) {
+					JNIEnv.CopyArray (native_id_buffer, id_buffer);
+					JNIEnv.DeleteLocalRef (native_id_buffer);
+				}
+				if (value_buffer != null) {
+					JNIEnv.CopyArray (native_value_buffer, value_buffer);
+					JNIEnv.DeleteLocalRef (native_value_buffer);
+				}
+				GC.KeepAlive (id_buffer);
+				GC.KeepAlive (value_buffer);
 			}
-			if (value_buffer != null) {
-				JNIEnv.CopyArray (native_value_buffer, value_buffer);
-				JNIEnv.DeleteLocalRef (native_value_buffer);
-			}
-			GC.KeepAlive (id_buffer);
-			GC.KeepAlive (value_buffer);
-			return __rm;
 		}
 
 		static Delegate GetSetPropertyStrings_arrayIarrayLjava_lang_String_Handler ()
@@ -1048,21 +1063,24 @@ namespace Com.Velrara.Decode {
 			const string __id = "setPropertyStrings.([I[Ljava/lang/String;)I";
 			IntPtr native_id_buffer = JNIEnv.NewArray (id_buffer);
 			IntPtr native_value_buffer = JNIEnv.NewArray (value_buffer);
-			var __args = stackalloc JniArgumentValue [2];
-			__args [0] = new JniArgumentValue (native_id_buffer);
-			__args [1] = new JniArgumentValue (native_value_buffer);
-			var __rm = _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, __args);
-			if (id_buffer != null) {
-				JNIEnv.CopyArray (native_id_buffer, id_buffer);
-				JNIEnv.DeleteLocalRef (native_id_buffer);
+			try {
+				var __args = stackalloc JniArgumentValue [2];
+				__args [0] = new JniArgumentValue (native_id_buffer);
+				__args [1] = new JniArgumentValue (native_value_buffer);
+				var __rm = _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, __args);
+				return __rm;
+			} finally {
+				if (id_buffer != null) {
+					JNIEnv.CopyArray (native_id_buffer, id_buffer);
+					JNIEnv.DeleteLocalRef (native_id_buffer);
+				}
+				if (value_buffer != null) {
+					JNIEnv.CopyArray (native_value_buffer, value_buffer);
+					JNIEnv.DeleteLocalRef (native_value_buffer);
+				}
+				GC.KeepAlive (id_buffer);
+				GC.KeepAlive (value_buffer);
 			}
-			if (value_buffer != null) {
-				JNIEnv.CopyArray (native_value_buffer, value_buffer);
-				JNIEnv.DeleteLocalRef (native_value_buffer);
-			}
-			GC.KeepAlive (id_buffer);
-			GC.KeepAlive (value_buffer);
-			return __rm;
 		}
 
 		static Delegate GetStartDecodeHandler ()

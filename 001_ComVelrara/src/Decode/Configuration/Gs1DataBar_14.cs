@@ -58,13 +58,16 @@ namespace Com.Velrara.Decode.Configuration
 
 			var native_editor = global::Android.Runtime.JNIEnv.ToLocalJniHandle (editor);
 
-			var __args = stackalloc JniArgumentValue [1];
-			__args [0] = new JniArgumentValue (native_editor);
-			var __r = _members.InstanceMethods.StartCreateInstance (__id, ((object) this).GetType (), __args);
-			SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
-			_members.InstanceMethods.FinishCreateInstance (__id, this, __args);
-			JNIEnv.DeleteLocalRef (native_editor);
-			global::System.GC.KeepAlive (editor);
+			try {
+				var __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue (native_editor);
+				var __r = _members.InstanceMethods.StartCreateInstance (__id, ((object) this).GetType (), __args);
+				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
+				_members.InstanceMethods.FinishCreateInstance (__id, this, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_editor);
+				global::System.GC.KeepAlive (editor);
+			}
 		}
 	}
 }

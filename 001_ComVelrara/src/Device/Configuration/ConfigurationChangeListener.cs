@@ -78,10 +78,13 @@ namespace Com.Velrara.Device.Configuration {
 			if (id_onConfigurationChanged_Ljava_util_HashMap_ == IntPtr.Zero)
 				id_onConfigurationChanged_Ljava_util_HashMap_ = JNIEnv.GetMethodID (class_ref, "onConfigurationChanged", "(Ljava/util/HashMap;)V");
 			IntPtr native_p0 = global::Android.Runtime.JavaDictionary<global::Java.Lang.Integer, global::Java.Lang.Object>.ToLocalJniHandle (p0);
-			JValue* __args = stackalloc JValue [1];
-			__args [0] = new JValue (native_p0);
-			JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, id_onConfigurationChanged_Ljava_util_HashMap_, __args);
-			JNIEnv.DeleteLocalRef (native_p0);
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_p0);
+				JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, id_onConfigurationChanged_Ljava_util_HashMap_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
 		}
 
 		internal static readonly JniPeerMembers _members = new XAPeerMembers ("com/velrara/device/configuration/ConfigurationChangeListener", typeof (IConfigurationChangeListenerInvoker));
