@@ -1,6 +1,6 @@
 // A short example of the binding (velrara-xamarin-sdk): the device's information, a symbology turned on,
 // a scan heard by a read listener, a GS1 text parsed, and a device service's setting set and read back.
-// Run: dotnet run --project 001_ComVelrara/example -- <barcode text> <GS1 text>
+// Run: dotnet run --project Com.Velrara/example -- <barcode text> <GS1 text>
 using System;
 using Com.Velrara.Decode;
 using Com.Velrara.Decode.Configuration;
