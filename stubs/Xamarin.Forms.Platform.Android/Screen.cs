@@ -80,13 +80,13 @@ namespace Xamarin.Forms.Platform.Android
 					return $"No button {argument}.";
 				if (!button.IsEnabled)
 					return $"{argument} is disabled.";
-				Forms.MainThread.Run (((IButtonController) button).SendClicked);
+				Forms.MainThread.Run (button.SendClicked);
 				return null;
 			case "select":
 				var list = Elements (application.MainPage).OfType<ListView> ().FirstOrDefault ();
 				if (list == null || !int.TryParse (argument, out var row) || row < 1 || row > Rows (list).Count)
 					return $"No row {argument}.";
-				Forms.MainThread.Run (() => ((IListViewController) list).NotifyRowTapped (row - 1, null));
+				Forms.MainThread.Run (() => list.NotifyRowTapped (row - 1, null));
 				return null;
 			case "scan":
 				var barcode = argument.Split (' ', 2);
@@ -124,7 +124,7 @@ namespace Xamarin.Forms.Platform.Android
 					text.AppendLine ("(empty list)");
 				break;
 			default:
-				foreach (var child in ((IElementController) element).LogicalChildren)
+				foreach (var child in element.LogicalChildren)
 					Show (child, text);
 				break;
 			}
@@ -136,6 +136,6 @@ namespace Xamarin.Forms.Platform.Android
 		static string Texts (Element row) => string.Join (" | ", Elements (row).OfType<Label> ().Select (l => l.Text));
 
 		static IEnumerable<Element> Elements (Element element) =>
-			new [] { element }.Concat (((IElementController) element).LogicalChildren.SelectMany (Elements));
+			new [] { element }.Concat (element.LogicalChildren.SelectMany (Elements));
 	}
 }
