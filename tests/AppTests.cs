@@ -18,7 +18,7 @@ namespace Tests
 	[Collection ("App")]
 	public class AppTests : IDisposable
 	{
-		readonly string device = Environment.GetEnvironmentVariable ("VELRARA_DEVICE");
+		readonly string previousDeviceFile = Environment.GetEnvironmentVariable ("VELRARA_DEVICE");
 		readonly List<string> files = new ();
 
 		void Device (string scannerType, int qrCode)
@@ -46,7 +46,7 @@ namespace Tests
 
 		public void Dispose ()
 		{
-			Environment.SetEnvironmentVariable ("VELRARA_DEVICE", device);
+			Environment.SetEnvironmentVariable ("VELRARA_DEVICE", previousDeviceFile);
 			foreach (var file in files)
 				File.Delete (file);
 		}
