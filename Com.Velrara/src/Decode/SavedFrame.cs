@@ -47,7 +47,7 @@ namespace Com.Velrara.Decode {
 		static Delegate GetGetFormatHandler ()
 		{
 			if (cb_getFormat == null)
-				cb_getFormat = JNINativeWrapper.CreateDelegate ((Delegate) new Func<IntPtr, IntPtr, IntPtr> (n_GetFormat));
+				cb_getFormat = JNINativeWrapper.CreateDelegate (new Func<IntPtr, IntPtr, IntPtr> (n_GetFormat));
 			return cb_getFormat;
 		}
 
@@ -71,7 +71,7 @@ namespace Com.Velrara.Decode {
 		static Delegate GetGetHeightHandler ()
 		{
 			if (cb_getHeight == null)
-				cb_getHeight = JNINativeWrapper.CreateDelegate ((Delegate) new Func<IntPtr, IntPtr, int> (n_GetHeight));
+				cb_getHeight = JNINativeWrapper.CreateDelegate (new Func<IntPtr, IntPtr, int> (n_GetHeight));
 			return cb_getHeight;
 		}
 
@@ -94,7 +94,7 @@ namespace Com.Velrara.Decode {
 		static Delegate GetGetModeHandler ()
 		{
 			if (cb_getMode == null)
-				cb_getMode = JNINativeWrapper.CreateDelegate ((Delegate) new Func<IntPtr, IntPtr, IntPtr> (n_GetMode));
+				cb_getMode = JNINativeWrapper.CreateDelegate (new Func<IntPtr, IntPtr, IntPtr> (n_GetMode));
 			return cb_getMode;
 		}
 
@@ -118,7 +118,7 @@ namespace Com.Velrara.Decode {
 		static Delegate GetGetPathHandler ()
 		{
 			if (cb_getPath == null)
-				cb_getPath = JNINativeWrapper.CreateDelegate ((Delegate) new Func<IntPtr, IntPtr, IntPtr> (n_GetPath));
+				cb_getPath = JNINativeWrapper.CreateDelegate (new Func<IntPtr, IntPtr, IntPtr> (n_GetPath));
 			return cb_getPath;
 		}
 
@@ -142,7 +142,7 @@ namespace Com.Velrara.Decode {
 		static Delegate GetGetTimestampHandler ()
 		{
 			if (cb_getTimestamp == null)
-				cb_getTimestamp = JNINativeWrapper.CreateDelegate ((Delegate) new Func<IntPtr, IntPtr, long> (n_GetTimestamp));
+				cb_getTimestamp = JNINativeWrapper.CreateDelegate (new Func<IntPtr, IntPtr, long> (n_GetTimestamp));
 			return cb_getTimestamp;
 		}
 
@@ -165,7 +165,7 @@ namespace Com.Velrara.Decode {
 		static Delegate GetGetWidthHandler ()
 		{
 			if (cb_getWidth == null)
-				cb_getWidth = JNINativeWrapper.CreateDelegate ((Delegate) new Func<IntPtr, IntPtr, int> (n_GetWidth));
+				cb_getWidth = JNINativeWrapper.CreateDelegate (new Func<IntPtr, IntPtr, int> (n_GetWidth));
 			return cb_getWidth;
 		}
 

@@ -16,7 +16,7 @@ namespace Com.Velrara.Decode.Configuration
 
         [Register (".ctor", "(Lcom/velrara/device/configuration/PropertyGetter;)V", "")]
         public unsafe Maxicode (Com.Velrara.Device.Configuration.IPropertyGetter editor)
-            : base ((IntPtr) 0, JniHandleOwnership.DoNotTransfer)
+            : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
         {
             // A nonzero handle means a Java object is already bound to this instance, so creating
             // a second one is skipped.

@@ -72,7 +72,7 @@ namespace Com.Velrara.Decode.Configuration
 
         [Register (".ctor", "(Lcom/velrara/device/configuration/PropertyGetter;)V", "")]
         public unsafe MicroQR (Com.Velrara.Device.Configuration.IPropertyGetter editor)
-            : base ((IntPtr) 0, JniHandleOwnership.DoNotTransfer)
+            : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
         {
             // Construction is skipped when a Java object is already attached to this instance.
             if (Handle != IntPtr.Zero)

@@ -71,7 +71,7 @@ namespace Com.Velrara.Decode.Configuration
 
         [Register (".ctor", "(Lcom/velrara/device/configuration/PropertyGetter;)V", "")]
         public unsafe Micropdf417 (Com.Velrara.Device.Configuration.IPropertyGetter editor)
-            : base ((IntPtr) 0, JniHandleOwnership.DoNotTransfer)
+            : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
         {
             if (Handle != IntPtr.Zero)
                 return;

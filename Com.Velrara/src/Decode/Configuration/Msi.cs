@@ -155,7 +155,7 @@ namespace Com.Velrara.Decode.Configuration
 
         [Register (".ctor", "(Lcom/velrara/device/configuration/PropertyGetter;)V", "")]
         public unsafe Msi (Com.Velrara.Device.Configuration.IPropertyGetter editor)
-            : base ((IntPtr) 0, JniHandleOwnership.DoNotTransfer)
+            : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
         {
             // A handle that is already set means the Java object exists, and creating another
             // would orphan it.

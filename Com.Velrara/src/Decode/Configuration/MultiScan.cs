@@ -154,7 +154,7 @@ namespace Com.Velrara.Decode.Configuration
 
         [Register (".ctor", "(Lcom/velrara/device/configuration/PropertyGetter;)V", "")]
         public unsafe MultiScan (Com.Velrara.Device.Configuration.IPropertyGetter editor)
-            : base ((IntPtr) 0, JniHandleOwnership.DoNotTransfer)
+            : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
         {
             // Skips creation when a Java object is already attached, so the instance is not given
             // a second object.

@@ -79,7 +79,7 @@ namespace Com.Velrara.Device.Battery {
 				// returns a String), and _members resolves and caches the method id from it.
 				global::Java.Interop.JniObjectReference __result = _members.InstanceMethods.InvokeVirtualObjectMethod (
 					"getDescription.()Ljava/lang/String;",
-					(IJavaPeerable) this,
+					this,
 					null);
 				// TransferLocalRef hands the local reference to GetString, which copies the
 				// characters and releases it, so repeated reads do not pile up local references.
@@ -117,7 +117,7 @@ namespace Com.Velrara.Device.Battery {
 				// The Java int comes back directly, so there is no reference to release.
 				return _members.InstanceMethods.InvokeVirtualInt32Method (
 					"getId.()I",
-					(IJavaPeerable) this,
+					this,
 					null);
 			}
 		}
@@ -151,7 +151,7 @@ namespace Com.Velrara.Device.Battery {
 			get {
 				global::Java.Interop.JniObjectReference __result = _members.InstanceMethods.InvokeVirtualObjectMethod (
 					"getName.()Ljava/lang/String;",
-					(IJavaPeerable) this,
+					this,
 					null);
 				return JNIEnv.GetString (__result.Handle, JniHandleOwnership.TransferLocalRef);
 			}

@@ -52,7 +52,7 @@ namespace Com.Velrara.Device.Battery {
 				// returned as received.
 				return _members.InstanceMethods.InvokeVirtualInt32Method (
 					"getFullCapacityDesign.()I",
-					(IJavaPeerable) this,
+					this,
 					null);
 			}
 		}
@@ -93,7 +93,7 @@ namespace Com.Velrara.Device.Battery {
 			get {
 				global::Java.Interop.JniObjectReference __result = _members.InstanceMethods.InvokeVirtualObjectMethod (
 					"getManufacturer.()Ljava/lang/String;",
-					(IJavaPeerable) this,
+					this,
 					null);
 				// GetString takes over the local reference, copies the text and releases it.
 				return JNIEnv.GetString (__result.Handle, JniHandleOwnership.TransferLocalRef);
@@ -129,7 +129,7 @@ namespace Com.Velrara.Device.Battery {
 			get {
 				global::Java.Interop.JniObjectReference __result = _members.InstanceMethods.InvokeVirtualObjectMethod (
 					"getModelName.()Ljava/lang/String;",
-					(IJavaPeerable) this,
+					this,
 					null);
 				// The local reference from Java is released once the managed string is built.
 				return JNIEnv.GetString (__result.Handle, JniHandleOwnership.TransferLocalRef);
@@ -164,7 +164,7 @@ namespace Com.Velrara.Device.Battery {
 				// _members.
 				global::Java.Interop.JniObjectReference __result = _members.InstanceMethods.InvokeVirtualObjectMethod (
 					"getProductNumber.()Ljava/lang/String;",
-					(IJavaPeerable) this,
+					this,
 					null);
 				// Converted the same way as Manufacturer and ModelName.
 				return JNIEnv.GetString (__result.Handle, JniHandleOwnership.TransferLocalRef);
@@ -203,7 +203,7 @@ namespace Com.Velrara.Device.Battery {
 				// in any range.
 				return _members.InstanceMethods.InvokeVirtualInt32Method (
 					"getProductionMonth.()I",
-					(IJavaPeerable) this,
+					this,
 					null);
 			}
 		}
@@ -235,7 +235,7 @@ namespace Com.Velrara.Device.Battery {
 				// The week number is not checked against any range here.
 				return _members.InstanceMethods.InvokeVirtualInt32Method (
 					"getProductionWeek.()I",
-					(IJavaPeerable) this,
+					this,
 					null);
 			}
 		}
@@ -269,7 +269,7 @@ namespace Com.Velrara.Device.Battery {
 				// Returns the year as a plain int, exactly as Java reported it.
 				return _members.InstanceMethods.InvokeVirtualInt32Method (
 					"getProductionYear.()I",
-					(IJavaPeerable) this,
+					this,
 					null);
 			}
 		}
@@ -300,7 +300,7 @@ namespace Com.Velrara.Device.Battery {
 			get {
 				global::Java.Interop.JniObjectReference __result = _members.InstanceMethods.InvokeVirtualObjectMethod (
 					"getSerialNumber.()Ljava/lang/String;",
-					(IJavaPeerable) this,
+					this,
 					null);
 				// The serial number text is copied and the local reference released in one step.
 				return JNIEnv.GetString (__result.Handle, JniHandleOwnership.TransferLocalRef);
@@ -333,7 +333,7 @@ namespace Com.Velrara.Device.Battery {
 			get {
 				global::Java.Interop.JniObjectReference __result = _members.InstanceMethods.InvokeVirtualObjectMethod (
 					"getTechnology.()Ljava/lang/String;",
-					(IJavaPeerable) this,
+					this,
 					null);
 				// Converted like the other string getters; the local reference does not outlive
 				// this call.
