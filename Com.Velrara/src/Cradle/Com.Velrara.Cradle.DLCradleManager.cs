@@ -205,13 +205,13 @@ namespace Com.Velrara.Cradle {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.velrara.cradle']/class[@name='DLCradleManager']/method[@name='setLeverStatus' and count(parameter)=1 and parameter[1]->type='com.velrara.cradle.LeverStatus']"
 		[Register ("setLeverStatus", "(Lcom/velrara/cradle/LeverStatus;)Z", "GetSetLeverStatus_Lcom_velrara_cradle_LeverStatus_Handler")]
-		public virtual unsafe bool SetLeverStatus (global::Com.Velrara.Cradle.LeverStatus? levelStatus)
+		public virtual unsafe bool SetLeverStatus (global::Com.Velrara.Cradle.LeverStatus? leverStatus)
 		{
 			const string __id = "setLeverStatus.(Lcom/velrara/cradle/LeverStatus;)Z";
 			var __args = stackalloc JniArgumentValue [1];
-			__args [0] = new JniArgumentValue ((levelStatus == null) ? IntPtr.Zero : ((global::Java.Lang.Object) levelStatus).Handle);
+			__args [0] = new JniArgumentValue ((leverStatus == null) ? IntPtr.Zero : ((global::Java.Lang.Object) leverStatus).Handle);
 			var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, __args);
-			global::System.GC.KeepAlive (levelStatus);
+			global::System.GC.KeepAlive (leverStatus);
 			return __rm;
 		}
 
@@ -483,11 +483,11 @@ namespace Com.Velrara.Cradle {
 			return cb_setLeverStatus_Lcom_velrara_cradle_LeverStatus_;
 		}
 
-		static bool n_SetLeverStatus_Lcom_velrara_cradle_LeverStatus_ (IntPtr jnienv, IntPtr native__this, IntPtr native_levelStatus)
+		static bool n_SetLeverStatus_Lcom_velrara_cradle_LeverStatus_ (IntPtr jnienv, IntPtr native__this, IntPtr native_leverStatus)
 		{
 			global::Com.Velrara.Cradle.DLCradleManager __this = global::Java.Lang.Object.GetObject<global::Com.Velrara.Cradle.DLCradleManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			global::Com.Velrara.Cradle.LeverStatus? levelStatus = global::Java.Lang.Object.GetObject<global::Com.Velrara.Cradle.LeverStatus> (native_levelStatus, JniHandleOwnership.DoNotTransfer);
-			bool __ret = __this.SetLeverStatus (levelStatus);
+			global::Com.Velrara.Cradle.LeverStatus? leverStatus = global::Java.Lang.Object.GetObject<global::Com.Velrara.Cradle.LeverStatus> (native_leverStatus, JniHandleOwnership.DoNotTransfer);
+			bool __ret = __this.SetLeverStatus (leverStatus);
 			return __ret;
 		}
 #pragma warning restore 0169

@@ -65,14 +65,14 @@ namespace Com.Velrara.Decode.Configuration
 		[Register("valueOf", "(Ljava/lang/String;)Lcom/velrara/decode/configuration/Interleaved25Aggressiveness;", "")]
 		public static unsafe Interleaved25Aggressiveness ValueOf(string name)
 		{
-			var __id = JNIEnv.NewString(name);
+			var native_name = JNIEnv.NewString(name);
 			try {
 				var __args = stackalloc JniArgumentValue [1];
-				__args [0] = new JniArgumentValue(__id);
+				__args [0] = new JniArgumentValue(native_name);
 				var __rm = _members.StaticMethods.InvokeObjectMethod("valueOf.(Ljava/lang/String;)Lcom/velrara/decode/configuration/Interleaved25Aggressiveness;", __args);
 				return Java.Lang.Object.GetObject<Interleaved25Aggressiveness> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
-				JNIEnv.DeleteLocalRef (__id);
+				JNIEnv.DeleteLocalRef (native_name);
 			}
 		}
 

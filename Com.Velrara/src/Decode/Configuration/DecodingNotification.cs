@@ -203,19 +203,19 @@ namespace Com.Velrara.Decode.Configuration {
 
             // The buffer holds exactly one slot, matching the single PropertyGetter parameter in
             // the constructor signature.
-            var __a = stackalloc JniArgumentValue [1];
+            var __args = stackalloc JniArgumentValue [1];
             // A null editor is passed to Java as a null reference. A non-null editor must derive
             // from Java.Lang.Object, or the cast throws InvalidCastException before any Java
             // object exists.
-            __a [0] = new JniArgumentValue (editor == null ? IntPtr.Zero : ((global::Java.Lang.Object) editor).Handle);
+            __args [0] = new JniArgumentValue (editor == null ? IntPtr.Zero : ((global::Java.Lang.Object) editor).Handle);
             // Passing the runtime type lets a managed subclass be created as its own Java class
             // rather than as plain DecodingNotification.
-            var __r = _members.InstanceMethods.StartCreateInstance ("(Lcom/velrara/device/configuration/PropertyGetter;)V", this.GetType (), __a);
+            var __r = _members.InstanceMethods.StartCreateInstance ("(Lcom/velrara/device/configuration/PropertyGetter;)V", this.GetType (), __args);
             // SetHandle must run between the start and finish steps so the peer owns the new
             // object's reference before the Java constructor runs.
             SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
             // The Java constructor runs here with the editor argument prepared above.
-            _members.InstanceMethods.FinishCreateInstance ("(Lcom/velrara/device/configuration/PropertyGetter;)V", this, __a);
+            _members.InstanceMethods.FinishCreateInstance ("(Lcom/velrara/device/configuration/PropertyGetter;)V", this, __args);
             // This keeps editor reachable until the Java constructor has returned, so its handle
             // in the argument buffer stays valid for the whole call.
             GC.KeepAlive (editor);

@@ -66,15 +66,15 @@ namespace Com.Velrara.Decode.Configuration {
             if (Handle != IntPtr.Zero)
                 return;
 
-            var __a = stackalloc JniArgumentValue [1];
+            var __args = stackalloc JniArgumentValue [1];
             // The editor's handle becomes the only constructor argument, or a Java null when
             // editor is null.
-            __a [0] = new JniArgumentValue (editor == null ? IntPtr.Zero : ((global::Java.Lang.Object) editor).Handle);
-            var __r = _members.InstanceMethods.StartCreateInstance ("(Lcom/velrara/device/configuration/PropertyGetter;)V", this.GetType (), __a);
+            __args [0] = new JniArgumentValue (editor == null ? IntPtr.Zero : ((global::Java.Lang.Object) editor).Handle);
+            var __r = _members.InstanceMethods.StartCreateInstance ("(Lcom/velrara/device/configuration/PropertyGetter;)V", this.GetType (), __args);
             // The peer takes ownership of the new local reference before the Java constructor
             // runs.
             SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
-            _members.InstanceMethods.FinishCreateInstance ("(Lcom/velrara/device/configuration/PropertyGetter;)V", this, __a);
+            _members.InstanceMethods.FinishCreateInstance ("(Lcom/velrara/device/configuration/PropertyGetter;)V", this, __args);
             // The editor must stay reachable until the Java call has returned.
             GC.KeepAlive (editor);
         }

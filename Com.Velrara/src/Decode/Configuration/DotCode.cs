@@ -68,12 +68,12 @@ namespace Com.Velrara.Decode.Configuration {
             if (Handle != IntPtr.Zero)
                 return;
 
-            var __a = stackalloc JniArgumentValue [1];
+            var __args = stackalloc JniArgumentValue [1];
             // A non-null editor must derive from Java.Lang.Object for the cast to succeed.
-            __a [0] = new JniArgumentValue (editor == null ? IntPtr.Zero : ((global::Java.Lang.Object) editor).Handle);
-            var __r = _members.InstanceMethods.StartCreateInstance ("(Lcom/velrara/device/configuration/PropertyGetter;)V", this.GetType (), __a);
+            __args [0] = new JniArgumentValue (editor == null ? IntPtr.Zero : ((global::Java.Lang.Object) editor).Handle);
+            var __r = _members.InstanceMethods.StartCreateInstance ("(Lcom/velrara/device/configuration/PropertyGetter;)V", this.GetType (), __args);
             SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
-            _members.InstanceMethods.FinishCreateInstance ("(Lcom/velrara/device/configuration/PropertyGetter;)V", this, __a);
+            _members.InstanceMethods.FinishCreateInstance ("(Lcom/velrara/device/configuration/PropertyGetter;)V", this, __args);
             // This holds the editor alive until the Java constructor has used its handle.
             GC.KeepAlive (editor);
         }

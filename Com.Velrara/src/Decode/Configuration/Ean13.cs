@@ -154,16 +154,16 @@ namespace Com.Velrara.Decode.Configuration {
             if (Handle != IntPtr.Zero)
                 return;
 
-            var __a = stackalloc JniArgumentValue [1];
+            var __args = stackalloc JniArgumentValue [1];
             // A null editor is passed as a Java null; a non-null one is cast to Java.Lang.Object
             // to get its handle.
-            __a [0] = new JniArgumentValue (editor == null ? IntPtr.Zero : ((global::Java.Lang.Object) editor).Handle);
+            __args [0] = new JniArgumentValue (editor == null ? IntPtr.Zero : ((global::Java.Lang.Object) editor).Handle);
             // The Java object is allocated for the runtime type, so subclasses get their own Java
             // class.
-            var __r = _members.InstanceMethods.StartCreateInstance ("(Lcom/velrara/device/configuration/PropertyGetter;)V", this.GetType (), __a);
+            var __r = _members.InstanceMethods.StartCreateInstance ("(Lcom/velrara/device/configuration/PropertyGetter;)V", this.GetType (), __args);
             SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
             // The Java constructor runs only after SetHandle, once the peer owns the reference.
-            _members.InstanceMethods.FinishCreateInstance ("(Lcom/velrara/device/configuration/PropertyGetter;)V", this, __a);
+            _members.InstanceMethods.FinishCreateInstance ("(Lcom/velrara/device/configuration/PropertyGetter;)V", this, __args);
             // This keeps the editor reachable until the Java constructor has returned.
             GC.KeepAlive (editor);
         }

@@ -63,8 +63,8 @@ namespace Com.Velrara.Device.Input
             if (Handle != IntPtr.Zero)
                 return;
 
-            var __id = _members.InstanceMethods.StartCreateInstance("()V", GetType(), null);
-            SetHandle(__id.Handle, JniHandleOwnership.TransferLocalRef);
+            var __r = _members.InstanceMethods.StartCreateInstance("()V", GetType(), null);
+            SetHandle(__r.Handle, JniHandleOwnership.TransferLocalRef);
             _members.InstanceMethods.FinishCreateInstance("()V", this, null);
         }
 
