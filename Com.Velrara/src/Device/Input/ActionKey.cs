@@ -72,9 +72,8 @@ namespace Com.Velrara.Device.Input {
 			if (Handle != IntPtr.Zero)
 				return;
 
-			JniObjectReference o;
-			o = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
-			SetHandle (o.Handle, JniHandleOwnership.TransferLocalRef);
+			var __r = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
+			SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 			_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
 		}
 	}

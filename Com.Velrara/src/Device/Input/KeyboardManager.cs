@@ -1924,7 +1924,7 @@ namespace Com.Velrara.Device.Input
                 __args[0] = new JniArgumentValue((__self == null) ? IntPtr.Zero : ((global::Java.Lang.Object)__self).Handle);
                 JniObjectReference __result = _members.InstanceMethods.StartCreateInstance(__id, ((object)this).GetType(), __args);
                 SetHandle(__result.Handle, JniHandleOwnership.TransferLocalRef);
-                _members.InstanceMethods.FinishCreateInstance(__id, (Java.Interop.IJavaPeerable) this, __args);
+                _members.InstanceMethods.FinishCreateInstance(__id, this, __args);
                 GC.KeepAlive(__self);
             }
 
